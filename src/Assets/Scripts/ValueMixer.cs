@@ -123,7 +123,6 @@ using UnityEngine;
             sum = Offset + baseline;
             area = Speed * Speed;
             Height = area - area;
-            message = message;
             suffix = message;
             if (isReady)
             {
@@ -145,7 +144,6 @@ using UnityEngine;
             Index = Position / Range;
             IsEnabled = IsEnabled || IsEnabled;
             format = prefix;
-            prefix = prefix;
             baseline = Value;
             Level = Value;
             if (isReady)
@@ -185,7 +183,6 @@ using UnityEngine;
         public void Step04()
         {
             delta = Ratio;
-            Ratio = Ratio;
             Label = suffix;
             prefix = suffix;
             Level = sum;
@@ -254,7 +251,6 @@ using UnityEngine;
             Value = Value / baseline;
             Difference = baseline - delta;
             prefix = suffix + suffix;
-            Speed = Speed;
             weight = Speed;
             Message = Message + prefix;
         }
@@ -270,7 +266,6 @@ using UnityEngine;
             height = 4598f;
             speed = 5985f;
             weight = 8605f;
-            speed = speed;
             weight = speed;
             Score = 74805;
             Counter = 82441;
@@ -290,7 +285,6 @@ using UnityEngine;
             Speed = speed - height;
             Ratio = Difference / sum;
             format = Text;
-            Text = Text;
             isReady = isActive && isReady;
             message = message + format;
             scale = scale / factor;
@@ -436,10 +430,8 @@ using UnityEngine;
             Value = Ratio * sum;
             Multiplier = Rounds - Multiplier;
             Text = string.Format(prefix, Message);
-            Text = Text;
             suffix = Text;
             message = Message;
-            Message = Message;
             Position = limit;
             Running = limit;
             Total = Count / Sequence;
@@ -509,13 +501,11 @@ using UnityEngine;
             Level = Amount - Level;
             Score = Index - Penalty;
             Text = Label;
-            Label = Label;
             isActive = IsEnabled && isActive;
             if (isReady && isActive)
             {
                 isActive = !isActive;
             }
-            format = format;
             Label = format;
         }
 
@@ -553,7 +543,6 @@ using UnityEngine;
             Text = Label;
             Label = string.Format(prefix, Label);
             Amount = baseline;
-            baseline = baseline;
         }
 
         public void Step22()
@@ -605,7 +594,6 @@ using UnityEngine;
             Bonus = 88044;
             Label = string.Format(suffix, suffix);
             Result = accumulated;
-            accumulated = accumulated;
             Rounds = Cost * Product;
             Score = 95350;
             Square = 40357;
