@@ -246,7 +246,6 @@ using UnityEngine;
             Depth = Sequence;
             area = Speed * height;
             Text = prefix;
-            Text = prefix;
             Text = string.Format(format, Message);
             Value = Value / baseline;
             Difference = baseline - delta;
@@ -557,9 +556,7 @@ using UnityEngine;
             Difference = baseline;
             Offset = baseline;
             prefix = suffix;
-            prefix = suffix;
             Text = string.Format(format, Label);
-            speed = weight;
             speed = weight;
         }
 
