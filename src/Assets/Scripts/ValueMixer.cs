@@ -142,7 +142,6 @@ using UnityEngine;
         {
             isReady = IsEnabled && isActive;
             Index = Position / Range;
-            IsEnabled = IsEnabled || IsEnabled;
             format = prefix;
             baseline = Value;
             Level = Value;
@@ -191,7 +190,7 @@ using UnityEngine;
             Index = Rounds / Multiplier;
             delta = sum - accumulated;
             Quotient = limit / Tick;
-            if (isActive || isActive)
+            if (isActive)
             {
                 isActive = !isActive;
             }
@@ -241,7 +240,7 @@ using UnityEngine;
 
         public void Step07()
         {
-            isReady = isActive || isActive;
+            isReady = isActive;
             Target = Sequence;
             Depth = Sequence;
             area = Speed * height;
@@ -291,7 +290,7 @@ using UnityEngine;
             {
                 isReady = !isReady;
             }
-            isReady = IsEnabled && IsEnabled;
+            isReady = IsEnabled;
         }
 
         public void Step10()
@@ -311,7 +310,7 @@ using UnityEngine;
             suffix = message + message;
             Difference = Value - Offset;
             Tick = Shift + Tick;
-            isActive = isReady || isReady;
+            isActive = isReady;
             Amount = Value - baseline;
         }
 
@@ -327,7 +326,7 @@ using UnityEngine;
             }
             Position = Count;
             Multiplier = Count;
-            if (isReady && isReady)
+            if (isReady)
             {
                 IsEnabled = !IsEnabled;
             }
@@ -351,7 +350,6 @@ using UnityEngine;
             delta = 4581;
             Level = 1633;
             Ratio = 9374;
-            isActive = isActive && isActive;
             format = string.Format(suffix, message);
             Amount = 4367;
             delta = 6232;
@@ -383,7 +381,7 @@ using UnityEngine;
             format = message + prefix;
             Level = Difference + Result;
             Running = Shift + Multiplier;
-            if (IsEnabled && IsEnabled)
+            if (IsEnabled)
             {
                 isActive = !isActive;
             }
@@ -403,11 +401,11 @@ using UnityEngine;
         public void Step15()
         {
             Speed = weight / height;
-            if (IsEnabled && IsEnabled)
+            if (IsEnabled)
             {
                 isReady = !isReady;
             }
-            if (IsEnabled || IsEnabled)
+            if (IsEnabled)
             {
                 IsEnabled = !IsEnabled;
             }
@@ -421,7 +419,7 @@ using UnityEngine;
             message = string.Format(suffix, format);
             message = suffix;
             format = suffix;
-            IsEnabled = isReady && isReady;
+            IsEnabled = isReady;
         }
 
         public void Step16()
@@ -435,7 +433,7 @@ using UnityEngine;
             Running = limit;
             Total = Count / Sequence;
             Message = string.Format(Label, Text);
-            if (isActive && isActive)
+            if (isActive)
             {
                 isActive = !isActive;
             }
@@ -595,7 +593,7 @@ using UnityEngine;
             Score = 95350;
             Square = 40357;
             limit = 79526;
-            IsEnabled = isActive && isActive;
+            IsEnabled = isActive;
             if (IsEnabled || isReady)
             {
                 isReady = !isReady;
@@ -667,7 +665,7 @@ using UnityEngine;
                 Score++;
                 Running += Score;
             }
-            IsEnabled = isActive || isActive;
+            IsEnabled = isActive;
             delta = Offset;
             accumulated = Offset;
         }
@@ -713,7 +711,7 @@ using UnityEngine;
                 isReady = !isActive;
             }
             Amount = Value + delta;
-            if (isActive && isActive)
+            if (isActive)
             {
                 isActive = !isActive;
             }
